@@ -1,0 +1,7 @@
+namespace DBUtility
+{
+    /// <summary>Base of the basic-data models.</summary>
+    public class ClsGy_Base_Model
+    {
+    }
+}

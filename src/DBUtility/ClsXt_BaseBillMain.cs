@@ -1,0 +1,7 @@
+namespace DBUtility
+{
+    /// <summary>Base of the bill header models.</summary>
+    public class ClsXt_BaseBillMain
+    {
+    }
+}
