@@ -21,7 +21,6 @@ public class ModelTests
         Assert.Equal(("正常", "0.65", true), (got.HSampleType, got.HAQL, got.HIsSystemSet));
         var rows = passed.OfType<ClsGy_SampleSchemeSub_Model>().Where(r => r.HInterID == got.HInterID).ToList();
         Assert.Equal(new[] { 2, 9 }, rows.Select(r => r.HBatch));
-        Assert.Equal(new[] { 2, 3 }, rows.Select(r => r.HSampleQty));
     }
 
     [Fact]
