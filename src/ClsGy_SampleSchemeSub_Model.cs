@@ -27,7 +27,7 @@ namespace Model
         //样本数
         public int HSampleQty;
         //合格数
-        public int HBaHSampleUptch;
+        public int HQualifiedQty;
         //样本判定批量LOW
         public int HSampleLow;
         //样本判定批量UP
