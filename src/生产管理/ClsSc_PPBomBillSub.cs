@@ -73,7 +73,7 @@ namespace Model.生产管理
         public long HChangeTimes;
         public long HProcessID;
         /// <summary>
-        /// 生产订单分录内码
+        /// 生产订单分录序号
         /// </summary>
         public long HICMOENTRYSEQ;
         /// <summary>
